@@ -54,9 +54,9 @@ public class ScriptTests {
 	public void TimerCountsDownThenGameOverWithOneAd(){
 		var timer=new timerScript{overmenu=new(),UIs=new()};
 		timer.overmenu.SetActive(false);
-		MonoBehaviour.Step(75,timer);
-		Assert.Equal("0:45",GUI.lastLabel);
-		MonoBehaviour.Step(45,timer);
+		MonoBehaviour.Step(60,timer);
+		Assert.Equal("1:00",GUI.lastLabel);
+		MonoBehaviour.Step(60,timer);
 		timer.SendMessage("Update");
 		timer.SendMessage("Update");
 		Assert.True(timer.overmenu.activeSelf);
