@@ -13,7 +13,7 @@ public static bool Win;
 AdsManager.Instance.HideBannner();
 Win=false;
 	}
-	void WinAdd()
+	void WinAd()
 	{
 		AdsManager.Instance.ShowUnityaddAndAdmob();
 		Time.timeScale=0.001f;
@@ -21,7 +21,7 @@ Win=false;
 	void OnTriggerEnter (Collider col){
 if(col.gameObject.tag=="Car"){
     // Invoke runs on scaled time, so the ad and near-zero time scale follow the win menu.
-    Invoke("WinAdd",0.25f);
+    Invoke("WinAd",0.25f);
     // Stores the name of the level just finished; only Level 1 to Level 10 are recorded.
     if(Application.loadedLevelName=="Level 1")
     {PlayerPrefs.SetString("LevelLock","Level 1");}
