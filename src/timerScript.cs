@@ -37,8 +37,8 @@ void OnGUI()
 minutes=Mathf.FloorToInt(tim/60F);
 seconds=Mathf.FloorToInt(tim-minutes*60);
 // Counts down from 2:00; at 75 seconds it shows 0:45.
-string dob=string.Format("{0:0}:{1:00}",1-minutes+(60-seconds)/60,(60-seconds)%60);
-GUI.Label(new Rect(Screen.width*1/2,Screen.height*1/18,100,50),dob,guistyle);
+string label=string.Format("{0:0}:{1:00}",1-minutes+(60-seconds)/60,(60-seconds)%60);
+GUI.Label(new Rect(Screen.width*1/2,Screen.height*1/18,100,50),label,guistyle);
 
 }
 }
